@@ -1,0 +1,43 @@
+namespace Obsalin
+{
+    public class AppSettings
+    {
+        public AppSettings()
+        {
+            PhoneFormat = global::Module1.SERT("", 1983703591);
+            FilterPhoneInitial = global::Module1.SERT("괮", 865053975);
+            IsSaveOnlyHasPhone = default(int) != 0;
+            IntervalListMin = 1;
+            IntervalListMax = 5;
+            IntervalNextPageMin = 1;
+            IntervalNextPageMax = 5;
+            IntervalDetailMin = 1;
+            IntervalDetailMax = 5;
+            FilterUrls = global::Module1.SERT("", 1130269296);
+        }
+
+        public string PhoneFormat { get; set; }
+
+        public string FilterPhoneInitial { get; set; }
+
+        public string Username { get; set; }
+
+        public string Password { get; set; }
+
+        public bool IsSaveOnlyHasPhone { get; set; }
+
+        public int IntervalListMin { get; set; }
+
+        public int IntervalListMax { get; set; }
+
+        public int IntervalNextPageMin { get; set; }
+
+        public int IntervalNextPageMax { get; set; }
+
+        public int IntervalDetailMin { get; set; }
+
+        public int IntervalDetailMax { get; set; }
+
+        public string FilterUrls { get; set; }
+    }
+}
