@@ -6,7 +6,7 @@ namespace Obsalin
         {
             PhoneFormat = global::Module1.SERT("", 1983703591);
             FilterPhoneInitial = global::Module1.SERT("괮", 865053975);
-            IsSaveOnlyHasPhone = default(int) != 0;
+            IsSaveOnlyHasPhone = false;
             IntervalListMin = 1;
             IntervalListMax = 5;
             IntervalNextPageMin = 1;
