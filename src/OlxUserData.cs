@@ -8,7 +8,6 @@
 namespace Obsalin
 {
     using System.Diagnostics;
-    using System.Runtime.CompilerServices;
 
     public class OlxUserData
     {

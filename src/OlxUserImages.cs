@@ -6,7 +6,6 @@
 namespace Obsalin
 {
     using System.Diagnostics;
-    using System.Runtime.CompilerServices;
 
     public class OlxUserImages
     {
